@@ -409,6 +409,7 @@ namespace DevManPro
                         process.Start();
                     }
                 }
+                process.Dispose();
                 process = null;
             }
             catch (Exception exception1)
@@ -435,6 +436,7 @@ namespace DevManPro
                         process.Start();
                     }
                 }
+                process.Dispose();
                 process = null;
             }
             catch (Exception exception1)
@@ -461,6 +463,7 @@ namespace DevManPro
                         process.Start();
                     }
                 }
+                process.Dispose();
                 process = null;
             }
             catch (Exception exception1)
@@ -487,6 +490,7 @@ namespace DevManPro
                         process.Start();
                     }
                 }
+                process.Dispose();
                 process = null;
             }
             catch (Exception exception1)
