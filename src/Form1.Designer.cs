@@ -39,10 +39,6 @@ namespace DevManPro
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            string text;
-            Type type;
-            object[] objArray;
-            object[] args;
             if (Operators.CompareString(My.MyProject.Application.Info.Title, "", false) != 0)
             {
                 this.Text = My.MyProject.Application.Info.Title;
@@ -62,23 +58,12 @@ namespace DevManPro
             this.Label8.Text = "\"View\"";
             try
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Wscript.Shell", ""));
-                type = null;
-                text = "Environment";
-                objArray = new object[] { "process" };
-                object obj2 = NewLateBinding.LateGet(objectValue, type, text, objArray, null, null, null);
-                args = new object[] { "DEVMGR_SHOW_DETAILS", 1 };
-                NewLateBinding.LateIndexSetComplex(obj2, args, null, false, true);
-                type = null;
-                text = "Environment";
-                objArray = new object[] { "process" };
-                obj2 = NewLateBinding.LateGet(objectValue, type, text, objArray, null, null, null);
-                args = new object[] { "DEVMGR_SHOW_NONPRESENT_DEVICES", 1 };
-                NewLateBinding.LateIndexSetComplex(obj2, args, null, false, true);
-                type = null;
-                text = "Run";
-                objArray = new object[] { "Devmgmt.msc" };
-                NewLateBinding.LateCall(objectValue, type, text, objArray, null, null, null, true);
+                object shell = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("Wscript.Shell", ""));
+                object environment = NewLateBinding.LateGet(shell, null, "Environment", new object[] { "process" }, null, null, null);
+                NewLateBinding.LateIndexSetComplex(environment, new object[] { "DEVMGR_SHOW_DETAILS", 1 }, null, false, true);
+                environment = NewLateBinding.LateGet(shell, null, "Environment", new object[] { "process" }, null, null, null);
+                NewLateBinding.LateIndexSetComplex(environment, new object[] { "DEVMGR_SHOW_NONPRESENT_DEVICES", 1 }, null, false, true);
+                NewLateBinding.LateCall(shell, null, "Run", new object[] { "Devmgmt.msc" }, null, null, null, true);
             }
             catch (Exception exception1)
             {
