@@ -383,17 +383,11 @@ namespace DevManPro
             try
             {
                 Process process;
-                ProcessStartInfo startInfo;
                 process = new Process();
-                {
-                    this.TopMost = false;
-                    {
-                        startInfo = process.StartInfo;
-                        startInfo.FileName = "IExplore.exe";
-                        startInfo.Arguments = "http://www.toolvendor.example/ipcompiler/ipcompiler.htm";
-                        process.Start();
-                    }
-                }
+                this.TopMost = false;
+                process.StartInfo.FileName = "IExplore.exe";
+                process.StartInfo.Arguments = "http://www.toolvendor.example/ipcompiler/ipcompiler.htm";
+                process.Start();
                 process.Dispose();
                 process = null;
             }
@@ -410,17 +404,11 @@ namespace DevManPro
             try
             {
                 Process process;
-                ProcessStartInfo startInfo;
                 process = new Process();
-                {
-                    this.TopMost = false;
-                    {
-                        startInfo = process.StartInfo;
-                        startInfo.FileName = "IExplore.exe";
-                        startInfo.Arguments = "http://www.toolvendor.example/sy07demo/sync07demo.htm";
-                        process.Start();
-                    }
-                }
+                this.TopMost = false;
+                process.StartInfo.FileName = "IExplore.exe";
+                process.StartInfo.Arguments = "http://www.toolvendor.example/sy07demo/sync07demo.htm";
+                process.Start();
                 process.Dispose();
                 process = null;
             }
@@ -437,17 +425,11 @@ namespace DevManPro
             try
             {
                 Process process;
-                ProcessStartInfo startInfo;
                 process = new Process();
-                {
-                    this.TopMost = false;
-                    {
-                        startInfo = process.StartInfo;
-                        startInfo.FileName = "IExplore.exe";
-                        startInfo.Arguments = "http://www.toolvendor.example/ikf/ikf.htm";
-                        process.Start();
-                    }
-                }
+                this.TopMost = false;
+                process.StartInfo.FileName = "IExplore.exe";
+                process.StartInfo.Arguments = "http://www.toolvendor.example/ikf/ikf.htm";
+                process.Start();
                 process.Dispose();
                 process = null;
             }
@@ -464,17 +446,11 @@ namespace DevManPro
             try
             {
                 Process process;
-                ProcessStartInfo startInfo;
                 process = new Process();
-                {
-                    this.TopMost = false;
-                    {
-                        startInfo = process.StartInfo;
-                        startInfo.FileName = "IExplore.exe";
-                        startInfo.Arguments = "http://www.toolvendor.example/cmaod/cmaod.htm";
-                        process.Start();
-                    }
-                }
+                this.TopMost = false;
+                process.StartInfo.FileName = "IExplore.exe";
+                process.StartInfo.Arguments = "http://www.toolvendor.example/cmaod/cmaod.htm";
+                process.Start();
                 process.Dispose();
                 process = null;
             }
